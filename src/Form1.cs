@@ -1915,5 +1915,218 @@ namespace OblivionItemizer
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.TabPage miscitems;
+        private System.Windows.Forms.Button btnAddMiscToFile;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.TextBox txtFullMiscCheat;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.TextBox txtMiscCode;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.TextBox txtMiscSelected;
+        private System.Windows.Forms.ListView lstMiscItems;
+        private System.Windows.Forms.ColumnHeader columnHeader21;
+        private System.Windows.Forms.ColumnHeader columnHeader22;
+        private System.Windows.Forms.TabPage soulgems;
+        private System.Windows.Forms.Button btnAddSoulGemToFile;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.TextBox txtFullSoulGemCheat;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.TextBox txtSoulGemCode;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.TextBox txtSoulGemSelected;
+        private System.Windows.Forms.ListView lstSoulGems;
+        private System.Windows.Forms.ColumnHeader columnHeader19;
+        private System.Windows.Forms.ColumnHeader columnHeader20;
+        private System.Windows.Forms.TabPage apparatus;
+        private System.Windows.Forms.Button btnAddApparatusToFile;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.TextBox txtFullApparatusCheat;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.TextBox txtApparatusCode;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.TextBox txtApparatusSelected;
+        private System.Windows.Forms.ListView lstApparatus;
+        private System.Windows.Forms.ColumnHeader columnHeader17;
+        private System.Windows.Forms.ColumnHeader columnHeader18;
+        private System.Windows.Forms.TabPage keys;
+        private System.Windows.Forms.Button btnAddKeyToFile;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.TextBox txtFullKeyCheat;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.TextBox txtKeyCode;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.TextBox txtKeySelected;
+        private System.Windows.Forms.ListView lstKeys;
+        private System.Windows.Forms.ColumnHeader columnHeader15;
+        private System.Windows.Forms.ColumnHeader columnHeader16;
+        private System.Windows.Forms.TabPage ingredients;
+        private System.Windows.Forms.Button btnAddIngredientToFile;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.TextBox txtFullIngredientCheat;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.TextBox txtIngredientCode;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.TextBox txtIngredientSelected;
+        private System.Windows.Forms.ListView lstIngredients;
+        private System.Windows.Forms.ColumnHeader columnHeader13;
+        private System.Windows.Forms.ColumnHeader columnHeader14;
+        private System.Windows.Forms.TabPage alchemy;
+        private System.Windows.Forms.Button btnAddAlchemyToFile;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.TextBox txtFullAlchemyCheat;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.TextBox txtAlchemyCode;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.TextBox txtAlchemySelected;
+        private System.Windows.Forms.ListView lstAlchemy;
+        private System.Windows.Forms.ColumnHeader columnHeader11;
+        private System.Windows.Forms.ColumnHeader columnHeader12;
+        private System.Windows.Forms.TabPage clothing;
+        private System.Windows.Forms.Button btnAddClothingToFile;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.TextBox txtFullClothingCheat;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.TextBox txtClothingCode;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.TextBox txtClothingSelected;
+        private System.Windows.Forms.ListView lstClothing;
+        private System.Windows.Forms.ColumnHeader columnHeader9;
+        private System.Windows.Forms.ColumnHeader columnHeader10;
+        private System.Windows.Forms.TabPage booksscrolls;
+        private System.Windows.Forms.Button btnAddBookToFile;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.TextBox txtFullBookScrollCheat;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.TextBox txtBookScrollCode;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.TextBox txtBookScrollSelected;
+        private System.Windows.Forms.ListView lstBooksScrolls;
+        private System.Windows.Forms.ColumnHeader columnHeader7;
+        private System.Windows.Forms.ColumnHeader columnHeader8;
+        private System.Windows.Forms.TabPage arrows;
+        private System.Windows.Forms.Button btnAddArrowToFile;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.TextBox txtFullArrowCheat;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox txtArrowCode;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.TextBox txtArrowSelected;
+        private System.Windows.Forms.ListView lstArrows;
+        private System.Windows.Forms.ColumnHeader columnHeader5;
+        private System.Windows.Forms.ColumnHeader columnHeader6;
+        private System.Windows.Forms.TabPage armor;
+        private System.Windows.Forms.Button btnAddArmorToFile;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.TextBox txtFullArmorCheat;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox txtArmorCode;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox txtArmorSelected;
+        private System.Windows.Forms.ListView lstArmor;
+        private System.Windows.Forms.ColumnHeader columnHeader3;
+        private System.Windows.Forms.ColumnHeader columnHeader4;
+        private System.Windows.Forms.TabControl tcController;
+        private System.Windows.Forms.TabPage weapons;
+        private System.Windows.Forms.Button btnAddWeaponToFile;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.TextBox txtFullWeaponCheat;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox txtWeaponCode;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox txtWeaponSelected;
+        private System.Windows.Forms.ListView lstWeapons;
+        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader columnHeader2;
+        private System.Windows.Forms.TabPage shiveringisles;
+        private System.Windows.Forms.Button btnAddIslesItemToBatch;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox txtIslesItemFullCheat;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.TextBox txtIslesItemCode;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.TextBox txtIslesSelectedItem;
+        private System.Windows.Forms.ListView lstIslesItemList;
+        private System.Windows.Forms.ColumnHeader columnHeader23;
+        private System.Windows.Forms.ColumnHeader columnHeader24;
+        private System.Windows.Forms.TabPage sigilstonesT;
+        private System.Windows.Forms.Button btnAddSigilToBatch;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.TextBox txtSigilFullCheat;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.TextBox txtSigilItemCode;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.TextBox txtSigilSelectedItem;
+        private System.Windows.Forms.ListView lstSigilStonesT;
+        private System.Windows.Forms.ColumnHeader columnHeader27;
+        private System.Windows.Forms.ColumnHeader columnHeader28;
+        private System.Windows.Forms.TextBox txtFileName;
+        private System.Windows.Forms.SaveFileDialog sfDialog1;
+        private System.Windows.Forms.Button btnCreateFile;
+        private System.Windows.Forms.Button btnExit;
+        private System.Windows.Forms.Button btnWriteBatch;
+        private System.Windows.Forms.ListBox lstItems;
+        private System.Windows.Forms.Button btnRemove;
+        private System.Windows.Forms.Button btnFindItem;
+        private System.Windows.Forms.TextBox txtItemPhrase;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.TextBox txtNumItemsFound;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.TextBox txtTotalNum;
+        private System.Windows.Forms.ColumnHeader columnHeader25;
+        private System.Windows.Forms.ColumnHeader columnHeader26;
+        private System.Windows.Forms.ListBox lstAdded;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.ListViewItem SelectedWeaponItem1;
+        private System.Windows.Forms.ListViewItem SelectedArmorItem1;
+        private System.Windows.Forms.ListViewItem SelectedArrowItem1;
+        private System.Windows.Forms.ListViewItem SelectedBookScrollItem1;
+        private System.Windows.Forms.ListViewItem SelectedClothingItem1;
+        private System.Windows.Forms.ListViewItem SelectedAlchemyItem1;
+        private System.Windows.Forms.ListViewItem SelectedIngredientItem1;
+        private System.Windows.Forms.ListViewItem SelectedKeyItem1;
+        private System.Windows.Forms.ListViewItem SelectedApparatusItem1;
+        private System.Windows.Forms.ListViewItem SelectedSoulGemItem1;
+        private System.Windows.Forms.ListViewItem SelectedMiscItem1;
+        private System.Windows.Forms.ListViewItem SelectedIslesItem1;
+        private System.Windows.Forms.ListViewItem SelectedSigilItem1;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void DisposeComponents()
+        {
+            if (components != null)
+            {
+                components.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Fills each tab's list from items.txt beside the program: tab page Name, item name and
+        /// item code, tab-separated, one item a line.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            string[] strFields;
+            int intTotal = 0;
+            foreach (string strLine in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "items.txt")))
+            {
+                strFields = strLine.Split('\t');
+                foreach (Control ctlItem in tcController.TabPages[strFields[0]].Controls)
+                {
+                    if (ctlItem is ListView)
+                    {
+                        ((ListView)ctlItem).Items.Add(new ListViewItem(new string[] { strFields[1], strFields[2] }));
+                    }
+                }
+                intTotal = intTotal + 1;
+            }
+            txtTotalNum.Text = intTotal.ToString();
+        }
     }
 }

@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace OblivionItemizer
+{
+	static class Module1
+	{
+		public static uint itemcounter1;
+
+		public static void exit(int code)
+		{
+			Environment.Exit(code);
+		}
+
+		[STAThread]
+		static void Main()
+		{
+			Application.Run(new Form1());
+		}
+	}
+}
