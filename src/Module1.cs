@@ -9,7 +9,8 @@ namespace OblivionItemizer
 
 		public static void exit(int code)
 		{
-			Environment.Exit(code);
+			Environment.ExitCode = code;
+			Application.Exit();
 		}
 
 		[STAThread]

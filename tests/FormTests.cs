@@ -261,5 +261,16 @@ namespace OblivionItemizer.Tests
 				Assert.True(form.Visible);
 			});
 		}
+
+		[Fact]
+		public void Exit_AnsweredYes_ClosesTheFormWithExitCodeZero()
+		{
+			OnForm(form =>
+			{
+				Assert.Equal("Oblivion Itemizer", Modal(() => Click(form, "btnExit"), box => box.DialogResult = DialogResult.Yes));
+				Assert.False(form.Visible);
+				Assert.Equal(0, Environment.ExitCode);
+			});
+		}
 	}
 }
