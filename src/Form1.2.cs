@@ -39,8 +39,9 @@ namespace OblivionItemizer
 		}
 
 		/// <summary>
-		/// Asks for an output path only when the queue holds between one and fourteen commands. An
-		/// empty queue does nothing, and a full one shows the cap message instead.
+		/// Asks for an output path whenever the queue holds between one and fifteen commands, so a
+		/// full queue can still be written. An empty queue does nothing, and one over the cap shows
+		/// the cap message instead.
 		/// </summary>
 		private void btnCreateFile_Click(object sender, System.EventArgs e)
 		{
@@ -50,7 +51,7 @@ namespace OblivionItemizer
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
-			if (lstItems.Items.Count == 15)
+			if (lstItems.Items.Count > 15)
 			{
 				strPrompt = "Max number of items in list reached.  Please create a new batch file.";
 				caption = "Max Number of Items Reached";

@@ -176,7 +176,7 @@ namespace OblivionItemizer.Tests
 		}
 
 		[Fact]
-		public void Queue_StopsAtFifteen_ForAddAndCreate()
+		public void Queue_StopsAtFifteen_ForAdd_AndCreateStillAsksForAFile()
 		{
 			OnForm(form =>
 			{
@@ -184,8 +184,7 @@ namespace OblivionItemizer.Tests
 				Assert.Equal("Max Number of Items Reached", Modal(() => Click(form, "btnAddWeaponToFile")));
 				Assert.Equal(15, Entries(form, "lstItems").Length);
 				Assert.Equal(15, Entries(form, "lstAdded").Length);
-				Assert.Equal("Max Number of Items Reached", Modal(() => Click(form, "btnCreateFile")));
-				Assert.Equal("", Find<TextBox>(form, "txtFileName").Text);
+				Assert.Equal("Write Batch File", Modal(() => Click(form, "btnCreateFile"), box => box.DialogResult = DialogResult.Cancel));
 			});
 		}
 
