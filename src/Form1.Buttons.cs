@@ -66,7 +66,7 @@ namespace OblivionItemizer
 				// txtFileName receives FileName once the dialog closes, whichever button closed
 				// it. btnWriteBatch reads the path from that box, not from the dialog.
 				sfDialog1.ShowDialog();
-				txtFileName.Text = sfDialog1.FileName.ToString();
+				txtFileName.Text = sfDialog1.FileName;
 
 			}
 		}
@@ -396,9 +396,7 @@ namespace OblivionItemizer
 			strNotice = null;
 			strCaption = null;
 			fileout = null;
-			// Concat of a single string yields that string, or an empty one for null, so the empty
-			// check below also covers a null Text.
-			strFileName = string.Concat(txtFileName.Text);
+			strFileName = txtFileName.Text;
 
 			// Without a path, writing is refused and the user is told to create or specify a file
 			// first.
@@ -431,7 +429,7 @@ namespace OblivionItemizer
 						// as its own line.
 						fileout.WriteLine(lstItems.Items[(int) Module1.itemcounter1].ToString());
 
-						Module1.itemcounter1 = (uint) (Module1.itemcounter1 + 1);
+						Module1.itemcounter1 = Module1.itemcounter1 + 1;
 					}
 					fileout.Close();
 					btnExit.Enabled = true;
