@@ -10,8 +10,7 @@ namespace OblivionItemizer
 		private void btnAddWeaponToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -46,8 +45,7 @@ namespace OblivionItemizer
 		private void btnCreateFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -78,8 +76,7 @@ namespace OblivionItemizer
 		private void btnAddArmorToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -108,8 +105,7 @@ namespace OblivionItemizer
 		private void btnAddArrowToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -137,8 +133,7 @@ namespace OblivionItemizer
 		private void btnAddBookToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -166,8 +161,7 @@ namespace OblivionItemizer
 		private void btnAddClothingToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -195,8 +189,7 @@ namespace OblivionItemizer
 		private void btnAddAlchemyToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -224,8 +217,7 @@ namespace OblivionItemizer
 		private void btnAddIngredientToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -253,8 +245,7 @@ namespace OblivionItemizer
 		private void btnAddKeyToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -282,8 +273,7 @@ namespace OblivionItemizer
 		private void btnAddApparatusToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -311,8 +301,7 @@ namespace OblivionItemizer
 		private void btnAddSoulGemToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -340,8 +329,7 @@ namespace OblivionItemizer
 		private void btnAddMiscToFile_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -370,8 +358,7 @@ namespace OblivionItemizer
 		private void btnExit_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			strPrompt = "Are you sure you want to exit?";
 			caption = "Oblivion Itemizer";
 			System.Windows.Forms.MessageBoxButtons msgboxbutton = System.Windows.Forms.MessageBoxButtons.YesNo;
@@ -390,12 +377,9 @@ namespace OblivionItemizer
 		private void btnWriteBatch_Click(object sender, System.EventArgs e)
 		{
 			System.IO.StreamWriter fileout;
-			var strFileName = "";
+			string strFileName;
 			string strNotice;
 			string strCaption;
-			strNotice = null;
-			strCaption = null;
-			fileout = null;
 			strFileName = txtFileName.Text;
 
 			// Without a path, writing is refused and the user is told to create or specify a file
@@ -456,8 +440,6 @@ namespace OblivionItemizer
 		{
 			string strNotice;
 			string strCaption;
-			strNotice = null;
-			strCaption = null;
 
 			try
 			{
@@ -486,8 +468,7 @@ namespace OblivionItemizer
 		private void btnAddIslesItemToBatch_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
@@ -517,8 +498,7 @@ namespace OblivionItemizer
 		{
 
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 			string strItem = null;
@@ -889,8 +869,7 @@ namespace OblivionItemizer
 		private void btnAddSigilToBatch_Click(object sender, System.EventArgs e)
 		{
 			string caption;
-			string strPrompt = null;
-			caption = null;
+			string strPrompt;
 			System.Windows.Forms.MessageBoxIcon msgboxicon;
 			System.Windows.Forms.MessageBoxButtons msgboxbutton;
 
